@@ -875,4 +875,609 @@ public partial class DelegateFactory
     {
         return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<ulong>), L, pos);
     }
+
+    void Push_DG_Tweening_Core_DOSetter_ulong(IntPtr L, DG.Tweening.Core.DOSetter<ulong> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for string.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<string> DG_Tweening_Core_DOGetter_string(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<string> ed = () => 
+            {
+                return null;
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_string_Event target = new DG_Tweening_Core_DOGetter_string_Event(func);
+            DG.Tweening.Core.DOGetter<string> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_string_Event target = new DG_Tweening_Core_DOGetter_string_Event(func, self);
+            DG.Tweening.Core.DOGetter<string> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_string(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<string>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_string(IntPtr L, DG.Tweening.Core.DOGetter<string> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for string.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<string> DG_Tweening_Core_DOSetter_string(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<string> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_string_Event target = new DG_Tweening_Core_DOSetter_string_Event(func);
+            DG.Tweening.Core.DOSetter<string> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_string_Event target = new DG_Tweening_Core_DOSetter_string_Event(func, self);
+            DG.Tweening.Core.DOSetter<string> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_string(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<string>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_string(IntPtr L, DG.Tweening.Core.DOSetter<string> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for UnityEngine.Vector2.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<UnityEngine.Vector2> DG_Tweening_Core_DOGetter_UnityEngine_Vector2(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector2> ed = () => 
+            {
+                return default(UnityEngine.Vector2);
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event(func);
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector2> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event(func, self);
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector2> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_UnityEngine_Vector2(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Vector2>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_UnityEngine_Vector2(IntPtr L, DG.Tweening.Core.DOGetter<UnityEngine.Vector2> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for UnityEngine.Vector2.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<UnityEngine.Vector2> DG_Tweening_Core_DOSetter_UnityEngine_Vector2(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector2> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event(func);
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector2> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event(func, self);
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector2> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_UnityEngine_Vector2(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Vector2>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_UnityEngine_Vector2(IntPtr L, DG.Tweening.Core.DOSetter<UnityEngine.Vector2> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for UnityEngine.Vector3.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<UnityEngine.Vector3> DG_Tweening_Core_DOGetter_UnityEngine_Vector3(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector3> ed = () => 
+            {
+                return default(UnityEngine.Vector3);
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(func);
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector3> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(func, self);
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector3> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_UnityEngine_Vector3(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Vector3>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_UnityEngine_Vector3(IntPtr L, DG.Tweening.Core.DOGetter<UnityEngine.Vector3> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for UnityEngine.Vector3.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<UnityEngine.Vector3> DG_Tweening_Core_DOSetter_UnityEngine_Vector3(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector3> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(func);
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector3> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(func, self);
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector3> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_UnityEngine_Vector3(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Vector3>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_UnityEngine_Vector3(IntPtr L, DG.Tweening.Core.DOSetter<UnityEngine.Vector3> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for UnityEngine.Vector4.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<UnityEngine.Vector4> DG_Tweening_Core_DOGetter_UnityEngine_Vector4(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector4> ed = () => 
+            {
+                return default(UnityEngine.Vector4);
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event(func);
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector4> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event(func, self);
+            DG.Tweening.Core.DOGetter<UnityEngine.Vector4> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_UnityEngine_Vector4(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Vector4>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_UnityEngine_Vector4(IntPtr L, DG.Tweening.Core.DOGetter<UnityEngine.Vector4> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for UnityEngine.Vector4.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<UnityEngine.Vector4> DG_Tweening_Core_DOSetter_UnityEngine_Vector4(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector4> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event(func);
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector4> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event(func, self);
+            DG.Tweening.Core.DOSetter<UnityEngine.Vector4> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_UnityEngine_Vector4(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Vector4>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_UnityEngine_Vector4(IntPtr L, DG.Tweening.Core.DOSetter<UnityEngine.Vector4> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for UnityEngine.Quaternion.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<UnityEngine.Quaternion> DG_Tweening_Core_DOGetter_UnityEngine_Quaternion(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<UnityEngine.Quaternion> ed = () => 
+            {
+                return default(UnityEngine.Quaternion);
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event(func);
+            DG.Tweening.Core.DOGetter<UnityEngine.Quaternion> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event(func, self);
+            DG.Tweening.Core.DOGetter<UnityEngine.Quaternion> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_UnityEngine_Quaternion(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Quaternion>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_UnityEngine_Quaternion(IntPtr L, DG.Tweening.Core.DOGetter<UnityEngine.Quaternion> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for UnityEngine.Quaternion.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<UnityEngine.Quaternion> DG_Tweening_Core_DOSetter_UnityEngine_Quaternion(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<UnityEngine.Quaternion> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event(func);
+            DG.Tweening.Core.DOSetter<UnityEngine.Quaternion> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event(func, self);
+            DG.Tweening.Core.DOSetter<UnityEngine.Quaternion> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_UnityEngine_Quaternion(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Quaternion>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_UnityEngine_Quaternion(IntPtr L, DG.Tweening.Core.DOSetter<UnityEngine.Quaternion> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for UnityEngine.Color.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<UnityEngine.Color> DG_Tweening_Core_DOGetter_UnityEngine_Color(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<UnityEngine.Color> ed = () => 
+            {
+                return default(UnityEngine.Color);
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Color_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Color_Event(func);
+            DG.Tweening.Core.DOGetter<UnityEngine.Color> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Color_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Color_Event(func, self);
+            DG.Tweening.Core.DOGetter<UnityEngine.Color> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_UnityEngine_Color(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Color>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_UnityEngine_Color(IntPtr L, DG.Tweening.Core.DOGetter<UnityEngine.Color> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for UnityEngine.Color.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<UnityEngine.Color> DG_Tweening_Core_DOSetter_UnityEngine_Color(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<UnityEngine.Color> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Color_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Color_Event(func);
+            DG.Tweening.Core.DOSetter<UnityEngine.Color> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Color_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Color_Event(func, self);
+            DG.Tweening.Core.DOSetter<UnityEngine.Color> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_UnityEngine_Color(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Color>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_UnityEngine_Color(IntPtr L, DG.Tweening.Core.DOSetter<UnityEngine.Color> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for UnityEngine.Rect.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<UnityEngine.Rect> DG_Tweening_Core_DOGetter_UnityEngine_Rect(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<UnityEngine.Rect> ed = () => 
+            {
+                return default(UnityEngine.Rect);
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(func);
+            DG.Tweening.Core.DOGetter<UnityEngine.Rect> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(func, self);
+            DG.Tweening.Core.DOGetter<UnityEngine.Rect> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_UnityEngine_Rect(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Rect>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_UnityEngine_Rect(IntPtr L, DG.Tweening.Core.DOGetter<UnityEngine.Rect> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for UnityEngine.Rect.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<UnityEngine.Rect> DG_Tweening_Core_DOSetter_UnityEngine_Rect(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<UnityEngine.Rect> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(func);
+            DG.Tweening.Core.DOSetter<UnityEngine.Rect> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(func, self);
+            DG.Tweening.Core.DOSetter<UnityEngine.Rect> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_UnityEngine_Rect(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Rect>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_UnityEngine_Rect(IntPtr L, DG.Tweening.Core.DOSetter<UnityEngine.Rect> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same getter pattern, for UnityEngine.RectOffset.
+    /// </summary>
+    public DG.Tweening.Core.DOGetter<UnityEngine.RectOffset> DG_Tweening_Core_DOGetter_UnityEngine_RectOffset(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOGetter<UnityEngine.RectOffset> ed = () => 
+            {
+                return null;
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(func);
+            DG.Tweening.Core.DOGetter<UnityEngine.RectOffset> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event target = new DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(func, self);
+            DG.Tweening.Core.DOGetter<UnityEngine.RectOffset> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_UnityEngine_RectOffset(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_UnityEngine_RectOffset(IntPtr L, DG.Tweening.Core.DOGetter<UnityEngine.RectOffset> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
+    /// <summary>
+    /// Same setter pattern, for UnityEngine.RectOffset.
+    /// </summary>
+    public DG.Tweening.Core.DOSetter<UnityEngine.RectOffset> DG_Tweening_Core_DOSetter_UnityEngine_RectOffset(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            DG.Tweening.Core.DOSetter<UnityEngine.RectOffset> ed = (val0) => 
+            {
+            };
+            return ed;
+        }
+        if (!flag)
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(func);
+            DG.Tweening.Core.DOSetter<UnityEngine.RectOffset> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+        else
+        {
+			DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event target = new DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(func, self);
+            DG.Tweening.Core.DOSetter<UnityEngine.RectOffset> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_UnityEngine_RectOffset(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_UnityEngine_RectOffset(IntPtr L, DG.Tweening.Core.DOSetter<UnityEngine.RectOffset> o)
+    {
+        ToLua.Push(L, (Delegate)o);
+    }
 }

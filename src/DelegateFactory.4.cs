@@ -627,4 +627,292 @@ public partial class DelegateFactory
     {
         LuaInterface.ToLua.Push(L, o);
     }
+    public Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupCreateResult> Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupCreateResult(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupCreateResult> fn = delegate (Facebook.Unity.IGroupCreateResult arg0)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupCreateResult_Event target = new Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupCreateResult_Event(func);
+            Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupCreateResult> result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupCreateResult_Event target = new Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupCreateResult_Event(func, self);
+            Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupCreateResult> result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupCreateResult(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupCreateResult>), L, pos);
+    }
+    private void Push_Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupCreateResult(IntPtr L, Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupCreateResult> o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupJoinResult> Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupJoinResult(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupJoinResult> fn = delegate (Facebook.Unity.IGroupJoinResult arg0)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupJoinResult_Event target = new Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupJoinResult_Event(func);
+            Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupJoinResult> result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupJoinResult_Event target = new Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupJoinResult_Event(func, self);
+            Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupJoinResult> result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupJoinResult(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupJoinResult>), L, pos);
+    }
+    private void Push_Facebook_Unity_FacebookDelegate_Facebook_Unity_IGroupJoinResult(IntPtr L, Facebook.Unity.FacebookDelegate<Facebook.Unity.IGroupJoinResult> o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public LuaFramework.MyFB.OnFBLoginSucced LuaFramework_MyFB_OnFBLoginSucced(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            LuaFramework.MyFB.OnFBLoginSucced fn = delegate (System.String arg0)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            LuaFramework_MyFB_OnFBLoginSucced_Event target = new LuaFramework_MyFB_OnFBLoginSucced_Event(func);
+            LuaFramework.MyFB.OnFBLoginSucced result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            LuaFramework_MyFB_OnFBLoginSucced_Event target = new LuaFramework_MyFB_OnFBLoginSucced_Event(func, self);
+            LuaFramework.MyFB.OnFBLoginSucced result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_LuaFramework_MyFB_OnFBLoginSucced(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(LuaFramework.MyFB.OnFBLoginSucced), L, pos);
+    }
+    private void Push_LuaFramework_MyFB_OnFBLoginSucced(IntPtr L, LuaFramework.MyFB.OnFBLoginSucced o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public LuaFramework.MyFB.OnFBLoginFaild LuaFramework_MyFB_OnFBLoginFaild(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            LuaFramework.MyFB.OnFBLoginFaild fn = delegate (System.Boolean arg0, System.String arg1)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            LuaFramework_MyFB_OnFBLoginFaild_Event target = new LuaFramework_MyFB_OnFBLoginFaild_Event(func);
+            LuaFramework.MyFB.OnFBLoginFaild result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            LuaFramework_MyFB_OnFBLoginFaild_Event target = new LuaFramework_MyFB_OnFBLoginFaild_Event(func, self);
+            LuaFramework.MyFB.OnFBLoginFaild result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_LuaFramework_MyFB_OnFBLoginFaild(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(LuaFramework.MyFB.OnFBLoginFaild), L, pos);
+    }
+    private void Push_LuaFramework_MyFB_OnFBLoginFaild(IntPtr L, LuaFramework.MyFB.OnFBLoginFaild o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public LuaFramework.MyFB.OnFBShareLinkSucced LuaFramework_MyFB_OnFBShareLinkSucced(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            LuaFramework.MyFB.OnFBShareLinkSucced fn = delegate (System.String arg0)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            LuaFramework_MyFB_OnFBShareLinkSucced_Event target = new LuaFramework_MyFB_OnFBShareLinkSucced_Event(func);
+            LuaFramework.MyFB.OnFBShareLinkSucced result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            LuaFramework_MyFB_OnFBShareLinkSucced_Event target = new LuaFramework_MyFB_OnFBShareLinkSucced_Event(func, self);
+            LuaFramework.MyFB.OnFBShareLinkSucced result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_LuaFramework_MyFB_OnFBShareLinkSucced(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(LuaFramework.MyFB.OnFBShareLinkSucced), L, pos);
+    }
+    private void Push_LuaFramework_MyFB_OnFBShareLinkSucced(IntPtr L, LuaFramework.MyFB.OnFBShareLinkSucced o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public LuaFramework.MyFB.OnFBShareLinkFaild LuaFramework_MyFB_OnFBShareLinkFaild(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            LuaFramework.MyFB.OnFBShareLinkFaild fn = delegate (System.Boolean arg0, System.String arg1)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            LuaFramework_MyFB_OnFBShareLinkFaild_Event target = new LuaFramework_MyFB_OnFBShareLinkFaild_Event(func);
+            LuaFramework.MyFB.OnFBShareLinkFaild result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            LuaFramework_MyFB_OnFBShareLinkFaild_Event target = new LuaFramework_MyFB_OnFBShareLinkFaild_Event(func, self);
+            LuaFramework.MyFB.OnFBShareLinkFaild result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_LuaFramework_MyFB_OnFBShareLinkFaild(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(LuaFramework.MyFB.OnFBShareLinkFaild), L, pos);
+    }
+    private void Push_LuaFramework_MyFB_OnFBShareLinkFaild(IntPtr L, LuaFramework.MyFB.OnFBShareLinkFaild o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public LuaFramework.MyFB.OnGotFBMyInfo LuaFramework_MyFB_OnGotFBMyInfo(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            LuaFramework.MyFB.OnGotFBMyInfo fn = delegate (System.String arg0)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            LuaFramework_MyFB_OnGotFBMyInfo_Event target = new LuaFramework_MyFB_OnGotFBMyInfo_Event(func);
+            LuaFramework.MyFB.OnGotFBMyInfo result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            LuaFramework_MyFB_OnGotFBMyInfo_Event target = new LuaFramework_MyFB_OnGotFBMyInfo_Event(func, self);
+            LuaFramework.MyFB.OnGotFBMyInfo result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_LuaFramework_MyFB_OnGotFBMyInfo(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(LuaFramework.MyFB.OnGotFBMyInfo), L, pos);
+    }
+    private void Push_LuaFramework_MyFB_OnGotFBMyInfo(IntPtr L, LuaFramework.MyFB.OnGotFBMyInfo o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public LuaFramework.MyFB.OnGotFBFriendInGame LuaFramework_MyFB_OnGotFBFriendInGame(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            LuaFramework.MyFB.OnGotFBFriendInGame fn = delegate (System.String arg0)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            LuaFramework_MyFB_OnGotFBFriendInGame_Event target = new LuaFramework_MyFB_OnGotFBFriendInGame_Event(func);
+            LuaFramework.MyFB.OnGotFBFriendInGame result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            LuaFramework_MyFB_OnGotFBFriendInGame_Event target = new LuaFramework_MyFB_OnGotFBFriendInGame_Event(func, self);
+            LuaFramework.MyFB.OnGotFBFriendInGame result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_LuaFramework_MyFB_OnGotFBFriendInGame(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(LuaFramework.MyFB.OnGotFBFriendInGame), L, pos);
+    }
+    private void Push_LuaFramework_MyFB_OnGotFBFriendInGame(IntPtr L, LuaFramework.MyFB.OnGotFBFriendInGame o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
+    public LuaFramework.MyFB.OnFBInvitedSucceed LuaFramework_MyFB_OnFBInvitedSucceed(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            LuaFramework.MyFB.OnFBInvitedSucceed fn = delegate (System.String arg0)
+            {
+            };
+            return fn;
+        }
+        else if (!flag)
+        {
+            LuaFramework_MyFB_OnFBInvitedSucceed_Event target = new LuaFramework_MyFB_OnFBInvitedSucceed_Event(func);
+            LuaFramework.MyFB.OnFBInvitedSucceed result = target.Call;
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            LuaFramework_MyFB_OnFBInvitedSucceed_Event target = new LuaFramework_MyFB_OnFBInvitedSucceed_Event(func, self);
+            LuaFramework.MyFB.OnFBInvitedSucceed result = target.CallWithSelf;
+            target.method = result.Method;
+            return result;
+        }
+    }
+    private bool Check_LuaFramework_MyFB_OnFBInvitedSucceed(IntPtr L, int pos)
+    {
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(LuaFramework.MyFB.OnFBInvitedSucceed), L, pos);
+    }
+    private void Push_LuaFramework_MyFB_OnFBInvitedSucceed(IntPtr L, LuaFramework.MyFB.OnFBInvitedSucceed o)
+    {
+        LuaInterface.ToLua.Push(L, o);
+    }
 }

@@ -14,6 +14,16 @@ public partial class DelegateFactory {
     /// </summary>
     public DelegateFactory() { }
     /// <summary>
+    /// Builds a delegate of one registered type on a Lua function; flag true binds CallWithSelf, so
+    /// self goes first.
+    /// </summary>
+    public delegate Delegate DelegateCreate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag);
+    /// <summary>
+    /// Filled by Register and read by CreateDelegate.
+    /// </summary>
+    public static System.Collections.Generic.Dictionary<Type, DelegateCreate> dict = new System.Collections.Generic.Dictionary<Type, DelegateCreate>();
+    static DelegateFactory factory = new DelegateFactory();
+    /// <summary>
     /// Must run before scripts ask for any of these callbacks. Register is defined in another part
     /// of this partial class, so the order in which the fields get filled is set there.
     /// </summary>

@@ -86,7 +86,7 @@ namespace LuaFramework  {
         }
         public static void InsertPlayerData(string name, string lv, string exp, string money) {
             OpenDB();
-            db.InsertInto("Player", new string[] { lv, exp, money, QuoteText(name) });
+            db.InsertInto("Player", new string[] { "1", lv, exp, money, QuoteText(name), "0" });
             db.CloseSqlConnection();
         }
         public static void SaveAdventureData(LuaInterface.LuaTable table) {

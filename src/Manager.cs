@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Base of the framework's managers.
+/// </summary>
+public class Manager : MonoBehaviour
+{
+}
