@@ -146,8 +146,9 @@ return wrap, class, { __tostring = tostr }
             L.PushCopy(-1);
             metas[t] = L.Ref(LuaRegistry.Index);
             PushSubTable(".get");
+            L.Pop(1);
             PushSubTable(".set");
-            L.Pop(2);
+            L.Pop(1);
         }
 
         public void EndClass()
