@@ -8,15 +8,18 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Starts the game as the host does, in a fresh working folder, with the given main script.
+/// Starts the game as the host does, with the given main script, by default in a fresh working folder.
 /// </summary>
 static class Scene
 {
-    public static GameController Start(string mainScript)
+    public static GameController Start(string mainScript, bool freshFolder = true)
     {
-        string folder = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(folder);
-        Directory.SetCurrentDirectory(folder);
+        if (freshFolder)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Directory.SetCurrentDirectory(folder);
+        }
         File.WriteAllText("main.lua", mainScript);
         GameController game = new GameObject("GameController").AddComponent<GameController>();
         game.gameObject.SendMessage("Start");
