@@ -10,7 +10,7 @@ using KLua = KeraLua.Lua;
 
 namespace LuaInterface
 {
-    public class LuaState : IDisposable
+    public class LuaState
     {
         const string Prelude = @"
 local ERR, write, tostr = ...
@@ -119,12 +119,6 @@ return wrap, class, { __tostring = tostr }
             string error = L.ToString(-1, false);
             L.Pop(1);
             throw new LuaException(error);
-        }
-
-        public void Dispose()
-        {
-            states.Remove(L.Handle);
-            L.Close();
         }
 
         public void BeginModule(string name)

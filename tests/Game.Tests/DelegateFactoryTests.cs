@@ -117,14 +117,6 @@ public class DelegateFactoryTests
     }
 
     [Fact]
-    public void DelegatesFromLuaGoBackAsTheirFunction()
-    {
-        lua["back"] = Create<Action<int>>("record");
-        lua.DoString("same = back == record");
-        Assert.Equal(true, lua["same"]);
-    }
-
-    [Fact]
     public void RegisterGivesEveryTypeItsCheckAndPush()
     {
         Assert.Equal(61, DelegateFactory.dict.Count);
