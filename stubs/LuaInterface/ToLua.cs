@@ -26,7 +26,6 @@ namespace LuaInterface
     {
         public static string GetTypeName(Type t)
         {
-            if (t.IsArray) return GetTypeName(t.GetElementType()) + "[]";
             string name = (t.FullName ?? t.Name).Replace('+', '.');
             if (!t.IsGenericType) return name;
             return name.Substring(0, name.IndexOf('`')) + "<" + string.Join(", ", Array.ConvertAll(t.GetGenericArguments(), GetTypeName)) + ">";
