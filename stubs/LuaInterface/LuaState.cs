@@ -71,6 +71,7 @@ return wrap, class, { __tostring = tostr }
         public LuaState()
         {
             L = new KLua();
+            L.Encoding = System.Text.Encoding.UTF8;
             states[L.Handle] = this;
             L.NewTable();
             errRef = L.Ref(LuaRegistry.Index);

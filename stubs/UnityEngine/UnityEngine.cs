@@ -52,11 +52,6 @@ namespace UnityEngine
             return component;
         }
 
-        public T GetComponent<T>() where T : Component
-        {
-            return components.OfType<T>().FirstOrDefault();
-        }
-
         /// <summary>
         /// Calls the named parameterless method on every component that has one. An exception is
         /// logged, as the engine does, and the other components still get the call.

@@ -22,12 +22,12 @@ public class SaveStoreTests
         GameController game = Scene.Start(Heroes + @"
             DB.InsertPlayerData(""O'Neil"", '1', '0', '100')
             first = DB.LoadPlayerName()
-            DB.UpdatePlayerName('Ann')
+            DB.UpdatePlayerName('Zoë')
             renamed = DB.LoadPlayerName()
             DB.UpdatePlayerData('Bob', '2', '15', '300')
             has, hasNot = DB.TableIsHave('Player', '1'), DB.TableIsHave('Player', '2')");
         Assert.Equal("O'Neil", game.Global<string>("first"));
-        Assert.Equal("Ann", game.Global<string>("renamed"));
+        Assert.Equal("Zoë", game.Global<string>("renamed"));
         Assert.True(game.Global<bool>("has"));
         Assert.False(game.Global<bool>("hasNot"));
 
