@@ -246,10 +246,10 @@ namespace LuaFramework
 
         /// <summary>
         /// Reflected CRC-32 with polynomial 0xEDB88320, start value and final xor 0xFFFFFFFF, over
-        /// the UTF-8 bytes of the string. "123456789" yields 0xCBF43926 and an empty string yields
+        /// the given bytes. The UTF-8 bytes of "123456789" yield 0xCBF43926 and no bytes yield
         /// 0. The result always fits in 32 bits. The table is rebuilt on every call.
         /// </summary>
-        private ulong GetCRC32Str(string sInputString) {
+        private ulong GetCRC32Str(byte[] bytes) {
             int i, j;
             //    定义一个用来存储CRC校验码表的数组
             ulong[] crc32Table = new ulong[256];
@@ -268,7 +268,6 @@ namespace LuaFramework
                 }
                 crc32Table[i] = Crc;
             }
-            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(sInputString);
             int iter = bytes.Length;
             Crc = 0xFFFFFFFF;
 
@@ -297,7 +296,7 @@ namespace LuaFramework
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(str);
             // type
             typeDic = ToTwoChar(type);
-            crcCodeDic = GetFourChar(GetCRC32Str(str));
+            crcCodeDic = GetFourChar(GetCRC32Str(bytes));
             strLenDic = GetFourChar(bytes.Length);
             
             // Header layout, ten bytes, most significant byte first in each field: [0..1] type,
@@ -352,12 +351,9 @@ namespace LuaFramework
             System.Collections.Generic.Dictionary<int, int> crcCodeDic = new System.Collections.Generic.Dictionary<int, int>();
             System.Collections.Generic.Dictionary<int, int> strLenDic = new System.Collections.Generic.Dictionary<int, int>();
 
-            System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-            string strData = encoding.GetString(v, 0, v.Length);
-
             // type
             typeDic = ToTwoChar(type);
-            crcCodeDic = GetFourChar(GetCRC32Str(strData));
+            crcCodeDic = GetFourChar(GetCRC32Str(v));
             strLenDic = GetFourChar(v.Length);
 
             byte[] headers = new byte[10];

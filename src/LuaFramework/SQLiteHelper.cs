@@ -21,18 +21,21 @@ namespace LuaFramework  {
             dbPath = Application.persistentDataPath + "/data.db"; // 这个路径下的文件并不会被覆盖 所以可以保存用户数据
             if (!File.Exists(dbPath))  {
                 // 复制StreamingAssets下的数据库到Application.persistentDataPath             
-                MonoSingleton<GameController>.Instance.StartCoroutine(CopyDB());
+                // 复制完成后才打开连接, 否则复制会覆盖之后写入的数据
+                IEnumerator copy = CopyDB();
+                while (copy.MoveNext()) { }
             }
             db = new DbAccess("URI=file:" + dbPath);
         }
 
         /// <summary>
-        /// Uses dbPath, which OpenDB sets before starting this coroutine.
+        /// Uses dbPath, which OpenDB sets before running this to its end.
         /// </summary>
         public static IEnumerator CopyDB()  {
             // StreamingAssets对应的Url路径，该路径下的文件均为只读文件                   
             var www = new WWW(Application.streamingAssetsPath + "/data.db");
-            yield return www; // 等待运行结果，不等不会返回文件数据流
+            while (!www.isDone) { } // 等待运行结果，不等不会返回文件数据流
+            yield return www;
             // 将数据库文件写入Application.persistentDataPath，该路径下的文件可读可写                 
             File.WriteAllBytes(dbPath, www.bytes);
         }

@@ -175,6 +175,7 @@ namespace UnityEngine
     {
         public readonly byte[] bytes;
         public readonly string error;
+        public bool isDone { get { return true; } } // the file is read in the constructor
 
         public WWW(string url)
         {

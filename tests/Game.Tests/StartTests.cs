@@ -88,10 +88,12 @@ public class StartTests
         ByteBuffer buffer = new ByteBuffer();
         buffer.WriteBytes(System.Text.Encoding.UTF8.GetBytes("123456789"));
         buffer.WriteBuffer(new LuaInterface.LuaByteBuffer(System.Text.Encoding.UTF8.GetBytes("héllo")));
+        buffer.WriteBytes(new byte[] { 0xFF, 0x00, 0x80 });
         byte[] expected = new byte[] { 0x03, 0xE9, 0xCB, 0xF4, 0x39, 0x26, 0, 0, 0, 9 }
             .Concat(System.Text.Encoding.UTF8.GetBytes("123456789"))
             .Concat(new byte[] { 0x03, 0xE9, 0x9E, 0x3B, 0x82, 0x36, 0, 0, 0, 6 })
-            .Concat(System.Text.Encoding.UTF8.GetBytes("héllo")).ToArray();
+            .Concat(System.Text.Encoding.UTF8.GetBytes("héllo"))
+            .Concat(new byte[] { 0x03, 0xE9, 0xAC, 0x61, 0x6E, 0xDF, 0, 0, 0, 3, 0xFF, 0x00, 0x80 }).ToArray();
         Assert.Equal(expected, buffer.ToBytes());
     }
 
