@@ -1,10 +1,11 @@
 using LuaInterface;
+using UnityEngine;
 
 /// <summary>
 /// The game's start: builds the Lua VM with every wrap bound, hands the sound manager to scripts as
 /// soundMgr and runs the main script.
 /// </summary>
-public class GameController : MonoSingleton<GameController>
+public class GameController : MonoBehaviour
 {
     public string mainScript = "main.lua";
     public LuaState luaState;

@@ -1,9 +1,8 @@
 // Stand-in for the Unity engine, which is not rebuilt: plain classes with only the members that this
 // project and its host example use. Nothing is rendered and no audio device is driven: an AudioSource
-// only keeps what it plays. Coroutines run through at once, WWW reads local files, GUI.Button answers
+// only keeps what it plays. WWW reads local files at once, GUI.Button answers
 // the label the host clicked, and missing assets load as blank placeholders named after their path.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -93,18 +92,7 @@ namespace UnityEngine
 
     public class Behaviour : Component { }
 
-    public class MonoBehaviour : Behaviour
-    {
-        /// <summary>
-        /// Runs the routine, and any routine it yields, to its end before returning: every wait in
-        /// this stand-in is already over.
-        /// </summary>
-        public void StartCoroutine(IEnumerator routine)
-        {
-            while (routine.MoveNext())
-                if (routine.Current is IEnumerator inner) StartCoroutine(inner);
-        }
-    }
+    public class MonoBehaviour : Behaviour { }
 
     public class Camera : Behaviour
     {
