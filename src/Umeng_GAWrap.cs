@@ -4,27 +4,23 @@
 /// </summary>
 public class Umeng_GAWrap
 {
-	public Umeng_GAWrap()
-	{
-	}
-
 	public static void Register(LuaInterface.LuaState L)
 	{
 		// Every function registered between BeginClass and EndClass belongs to the Lua table for
 		// Umeng.GA. Lua calls "New" to reach the constructor.
 		L.BeginClass(typeof(Umeng.GA), typeof(Umeng.Analytics), null);
-		L.RegFunction("SetUserLevel", new LuaInterface.LuaCSFunction(Umeng_GAWrap.SetUserLevel));
-		L.RegFunction("StartLevel", new LuaInterface.LuaCSFunction(Umeng_GAWrap.StartLevel));
-		L.RegFunction("FinishLevel", new LuaInterface.LuaCSFunction(Umeng_GAWrap.FinishLevel));
-		L.RegFunction("FailLevel", new LuaInterface.LuaCSFunction(Umeng_GAWrap.FailLevel));
-		L.RegFunction("Pay", new LuaInterface.LuaCSFunction(Umeng_GAWrap.Pay));
-		L.RegFunction("Buy", new LuaInterface.LuaCSFunction(Umeng_GAWrap.Buy));
-		L.RegFunction("Use", new LuaInterface.LuaCSFunction(Umeng_GAWrap.Use));
-		L.RegFunction("Bonus", new LuaInterface.LuaCSFunction(Umeng_GAWrap.Bonus));
-		L.RegFunction("ProfileSignIn", new LuaInterface.LuaCSFunction(Umeng_GAWrap.ProfileSignIn));
-		L.RegFunction("ProfileSignOff", new LuaInterface.LuaCSFunction(Umeng_GAWrap.ProfileSignOff));
-		L.RegFunction("New", new LuaInterface.LuaCSFunction(Umeng_GAWrap._CreateUmeng_GA));
-		L.RegFunction("__tostring", new LuaInterface.LuaCSFunction(LuaInterface.ToLua.op_ToString));
+		L.RegFunction("SetUserLevel", SetUserLevel);
+		L.RegFunction("StartLevel", StartLevel);
+		L.RegFunction("FinishLevel", FinishLevel);
+		L.RegFunction("FailLevel", FailLevel);
+		L.RegFunction("Pay", Pay);
+		L.RegFunction("Buy", Buy);
+		L.RegFunction("Use", Use);
+		L.RegFunction("Bonus", Bonus);
+		L.RegFunction("ProfileSignIn", ProfileSignIn);
+		L.RegFunction("ProfileSignOff", ProfileSignOff);
+		L.RegFunction("New", _CreateUmeng_GA);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
 		L.EndClass();
 	}
 
@@ -35,7 +31,6 @@ public class Umeng_GAWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int _CreateUmeng_GA(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaInterface.LuaDLL.lua_gettop(L);
@@ -45,93 +40,84 @@ public class Umeng_GAWrap
 			{
 				Umeng.GA instance = new Umeng.GA();
 				LuaInterface.ToLua.PushObject(L, instance);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Umeng.GA.New");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Umeng.GA.New");
 			}
 		}
 		catch (System.Exception exception)
 		{
 			// A C# exception is turned into a Lua error here rather than being left to propagate
 			// back through the native Lua call.
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int SetUserLevel(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			// A fractional Lua number is truncated toward zero, so 3.7 becomes level 3.
 			int level = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 			Umeng.GA.SetUserLevel(level);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int StartLevel(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string level = LuaInterface.ToLua.CheckString(L, 1);
 			Umeng.GA.StartLevel(level);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int FinishLevel(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string level = LuaInterface.ToLua.CheckString(L, 1);
 			Umeng.GA.FinishLevel(level);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int FailLevel(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string level = LuaInterface.ToLua.CheckString(L, 1);
 			Umeng.GA.FailLevel(level);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	/// <summary>
@@ -141,26 +127,23 @@ public class Umeng_GAWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Pay__Double__Int32__Double(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			double cash = LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 			int coin = (int)LuaInterface.LuaDLL.lua_tonumber(L, 2);
 			double source = LuaInterface.LuaDLL.lua_tonumber(L, 3);
 			Umeng.GA.Pay(cash, coin, source);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Pay__Double__PaySource__Double(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			double cash = LuaInterface.LuaDLL.luaL_checknumber(L, 1);
@@ -169,19 +152,17 @@ public class Umeng_GAWrap
 			Umeng.GA.PaySource source = (Umeng.GA.PaySource)LuaInterface.ToLua.ToObject(L, 2);
 			double coin = LuaInterface.LuaDLL.lua_tonumber(L, 3);
 			Umeng.GA.Pay(cash, source, coin);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Pay__Double__PaySource__String__Int32__Double(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			double cash = LuaInterface.LuaDLL.luaL_checknumber(L, 1);
@@ -192,13 +173,12 @@ public class Umeng_GAWrap
 			int amount = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
 			double price = LuaInterface.LuaDLL.luaL_checknumber(L, 5);
 			Umeng.GA.Pay(cash, source, item, amount, price);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	/// <summary>
@@ -209,7 +189,6 @@ public class Umeng_GAWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Pay(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaInterface.LuaDLL.lua_gettop(L);
@@ -217,34 +196,32 @@ public class Umeng_GAWrap
 			// form.
 			if (num == 3 && LuaInterface.TypeChecker.CheckTypes<int, double>(L, 2))
 			{
-				result = Umeng_GAWrap.Pay__Double__Int32__Double(L);
+				return Pay__Double__Int32__Double(L);
 			}
 			else if (num == 3 && LuaInterface.TypeChecker.CheckTypes<Umeng.GA.PaySource, double>(L, 2))
 			{
-				result = Umeng_GAWrap.Pay__Double__PaySource__Double(L);
+				return Pay__Double__PaySource__Double(L);
 			}
 			else if (num == 5)
 			{
 				// The five-argument form is picked on the count alone. Its own checks reject wrong
 				// types.
-				result = Umeng_GAWrap.Pay__Double__PaySource__String__Int32__Double(L);
+				return Pay__Double__PaySource__String__Int32__Double(L);
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Umeng.GA.Pay");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Umeng.GA.Pay");
 			}
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Buy(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Exactly three arguments are required: item name, amount and price. The amount is
@@ -254,19 +231,17 @@ public class Umeng_GAWrap
 			int amount = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			double price = LuaInterface.LuaDLL.luaL_checknumber(L, 3);
 			Umeng.GA.Buy(item, amount, price);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Use(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Same argument contract as Buy.
@@ -275,37 +250,33 @@ public class Umeng_GAWrap
 			int amount = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			double price = LuaInterface.LuaDLL.luaL_checknumber(L, 3);
 			Umeng.GA.Use(item, amount, price);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Bonus__Double__BonusSource(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			double coin = LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 			Umeng.GA.BonusSource source = (Umeng.GA.BonusSource)LuaInterface.ToLua.CheckObject(L, 2, typeof(Umeng.GA.BonusSource));
 			Umeng.GA.Bonus(coin, source);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Bonus__String__Int32__Double__BonusSource(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			string item = LuaInterface.ToLua.CheckString(L, 1);
@@ -313,81 +284,73 @@ public class Umeng_GAWrap
 			double price = LuaInterface.LuaDLL.luaL_checknumber(L, 3);
 			Umeng.GA.BonusSource source = (Umeng.GA.BonusSource)LuaInterface.ToLua.CheckObject(L, 4, typeof(Umeng.GA.BonusSource));
 			Umeng.GA.Bonus(item, amount, price, source);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Bonus(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaInterface.LuaDLL.lua_gettop(L);
 			if (num == 2)
 			{
-				result = Umeng_GAWrap.Bonus__Double__BonusSource(L);
+				return Bonus__Double__BonusSource(L);
 			}
 			else if (num == 4)
 			{
-				result = Umeng_GAWrap.Bonus__String__Int32__Double__BonusSource(L);
+				return Bonus__String__Int32__Double__BonusSource(L);
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Umeng.GA.Bonus");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Umeng.GA.Bonus");
 			}
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ProfileSignIn__String(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			string provider = LuaInterface.ToLua.CheckString(L, 1);
 			Umeng.GA.ProfileSignIn(provider);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ProfileSignIn__String__String(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			string provider = LuaInterface.ToLua.CheckString(L, 1);
 			string ID = LuaInterface.ToLua.CheckString(L, 2);
 			Umeng.GA.ProfileSignIn(provider, ID);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ProfileSignIn(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			// One argument is the provider alone. Two arguments add an ID. Any other count is
@@ -395,39 +358,36 @@ public class Umeng_GAWrap
 			int num = LuaInterface.LuaDLL.lua_gettop(L);
 			if (num == 1)
 			{
-				result = Umeng_GAWrap.ProfileSignIn__String(L);
+				return ProfileSignIn__String(L);
 			}
 			else if (num == 2)
 			{
-				result = Umeng_GAWrap.ProfileSignIn__String__String(L);
+				return ProfileSignIn__String__String(L);
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Umeng.GA.ProfileSignIn");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Umeng.GA.ProfileSignIn");
 			}
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ProfileSignOff(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Takes no arguments. Passing any raises a Lua error.
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			Umeng.GA.ProfileSignOff();
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception exception)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, exception, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, exception);
 		}
-		return result;
 	}
 }

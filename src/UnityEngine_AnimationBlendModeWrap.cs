@@ -3,22 +3,18 @@
 /// </summary>
 public class UnityEngine_AnimationBlendModeWrap
 {
-	public UnityEngine_AnimationBlendModeWrap()
-	{
-	}
-
 	public static void Register(LuaInterface.LuaState L)
 	{
 		L.BeginEnum(typeof(UnityEngine.AnimationBlendMode));
 		// The null setter makes Blend and Additive read-only from Lua.
-		L.RegVar("Blend", new LuaInterface.LuaCSFunction(UnityEngine_AnimationBlendModeWrap.get_Blend), null);
-		L.RegVar("Additive", new LuaInterface.LuaCSFunction(UnityEngine_AnimationBlendModeWrap.get_Additive), null);
-		L.RegFunction("IntToEnum", new LuaInterface.LuaCSFunction(UnityEngine_AnimationBlendModeWrap.IntToEnum));
+		L.RegVar("Blend", get_Blend, null);
+		L.RegVar("Additive", get_Additive, null);
+		L.RegFunction("IntToEnum", IntToEnum);
 		L.EndEnum();
 		// These hooks let generic ToLua code type-check and push this enum through these
 		// functions.
-		LuaInterface.TypeTraits<UnityEngine.AnimationBlendMode>.Check = new System.Func<System.IntPtr, int, bool>(UnityEngine_AnimationBlendModeWrap.CheckType);
-		LuaInterface.StackTraits<UnityEngine.AnimationBlendMode>.Push = new System.Action<System.IntPtr, UnityEngine.AnimationBlendMode>(UnityEngine_AnimationBlendModeWrap.Push);
+		LuaInterface.TypeTraits<UnityEngine.AnimationBlendMode>.Check = CheckType;
+		LuaInterface.StackTraits<UnityEngine.AnimationBlendMode>.Push = Push;
 	}
 
 	private static void Push(System.IntPtr L, UnityEngine.AnimationBlendMode arg)
@@ -51,8 +47,8 @@ public class UnityEngine_AnimationBlendModeWrap
 		// A non-numeric argument converts to 0, and a fraction is truncated. The cast does not
 		// check the range, so any integer comes back as an enum value.
 		int arg = (int)LuaInterface.LuaDLL.lua_tonumber(L, 1);
-		UnityEngine.AnimationBlendMode arg2 = (UnityEngine.AnimationBlendMode)arg;
-		LuaInterface.ToLua.Push(L, arg2);
+		UnityEngine.AnimationBlendMode o = (UnityEngine.AnimationBlendMode)arg;
+		LuaInterface.ToLua.Push(L, o);
 		return 1;
 	}
 }
