@@ -105,7 +105,7 @@ namespace LuaFramework
                 parseDic.Add(2, 0);
                 return parseDic;
             }
-            int temp = (int)System.Math.Floor((float)num / (float)256);      // temp 需要和是否小于256比，如果超过255 + 1取整 + num 余 256
+            int temp = (int)System.Math.Floor((float)num / 256);      // temp 需要和是否小于256比，如果超过255 + 1取整 + num 余 256
             int reNum = num % 256;
             if (temp <= 0) {
                 parseDic.Add(1, 0);
@@ -114,7 +114,7 @@ namespace LuaFramework
             }
             if (temp >= 1) {
                 int temp1 = temp;
-                temp = (int)System.Math.Floor((float)temp1 / (float)256);
+                temp = (int)System.Math.Floor((float)temp1 / 256);
                 if (temp < 1) {
                     parseDic.Add(1, temp1);
                     parseDic.Add(2, reNum);
@@ -137,7 +137,7 @@ namespace LuaFramework
                 parseDic.Add(4, 0);
                 return parseDic;
             }
-            int temp = (int)System.Math.Floor((float)num / (float)256);      // temp 需要和是否小于256比，如果超过255 + 1取整 + num 余 256
+            int temp = (int)System.Math.Floor((float)num / 256);      // temp 需要和是否小于256比，如果超过255 + 1取整 + num 余 256
             int reNum = num % 256;
             if (temp <= 0) {
                 parseDic.Add(1, 0);
@@ -150,7 +150,7 @@ namespace LuaFramework
                 int temp3 = 0;
                 int temp2 = 0;
                 int temp1 = temp;
-                temp = (int)System.Math.Floor((float)temp1 / (float)256);
+                temp = (int)System.Math.Floor((float)temp1 / 256);
                 if (temp < 1) {
                     parseDic.Add(1, 0);
                     parseDic.Add(2, 0);
@@ -160,7 +160,7 @@ namespace LuaFramework
                 } else {
                     temp1 = temp1 % 256;
                     temp2 = temp;
-                    temp = (int)System.Math.Floor((float)temp2 / (float)256);
+                    temp = (int)System.Math.Floor((float)temp2 / 256);
                     if (temp < 1) {
                         parseDic.Add(1, 0);
                         parseDic.Add(2, temp2);
@@ -209,7 +209,7 @@ namespace LuaFramework
                 int temp3 = 0;
                 int temp2 = 0;
                 int temp1 = temp;
-                temp = (int)System.Math.Floor((float)temp1 / (float)256);
+                temp = (int)System.Math.Floor((float)temp1 / 256);
                 if (temp < 1) {
                     parseDic.Add(1, 0);
                     parseDic.Add(2, 0);
@@ -219,7 +219,7 @@ namespace LuaFramework
                 } else {
                     temp1 = temp1 % 256;
                     temp2 = temp;
-                    temp = (int)System.Math.Floor((float)temp2 / (float)256);
+                    temp = (int)System.Math.Floor((float)temp2 / 256);
                     if (temp < 1) {
                         parseDic.Add(1, 0);
                         parseDic.Add(2, temp2);
@@ -249,7 +249,7 @@ namespace LuaFramework
         /// the given bytes. The UTF-8 bytes of "123456789" yield 0xCBF43926 and no bytes yield
         /// 0. The result always fits in 32 bits. The table is rebuilt on every call.
         /// </summary>
-        private ulong GetCRC32Str(byte[] bytes) {
+        private ulong GetCRC32(byte[] bytes) {
             int i, j;
             //    定义一个用来存储CRC校验码表的数组
             ulong[] crc32Table = new ulong[256];
@@ -268,10 +268,9 @@ namespace LuaFramework
                 }
                 crc32Table[i] = Crc;
             }
-            int iter = bytes.Length;
             Crc = 0xFFFFFFFF;
 
-            for (j = 0; j < iter; j++) {
+            for (j = 0; j < bytes.Length; j++) {
                 iLookup = (uint)((Crc & 0xFF) ^ bytes[j]);
                 Crc = (Crc >> 8) ^ crc32Table[iLookup];
             }
@@ -283,21 +282,17 @@ namespace LuaFramework
         public void WriteString(int type, string v) {
             // Writes the ten-byte header followed by the UTF-8 bytes of v. The header length
             // counts bytes, not characters.
-            byte[] headers = GetHeaders(type, v);
-            writer.Write(headers);
+            byte[] packet = GetHeaders(type, v);
+            writer.Write(packet);
         }
 
         // 头部编码, 到: type(2^16), GetCrcStr(2^32), StrLen(2^32)
         private byte[] GetHeaders(int type, string str) {
-            System.Collections.Generic.Dictionary<int, int> typeDic = new System.Collections.Generic.Dictionary<int, int>();
-            System.Collections.Generic.Dictionary<int, int> crcCodeDic = new System.Collections.Generic.Dictionary<int, int>();
-            System.Collections.Generic.Dictionary<int, int> strLenDic = new System.Collections.Generic.Dictionary<int, int>();
-
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(str);
             // type
-            typeDic = ToTwoChar(type);
-            crcCodeDic = GetFourChar(GetCRC32Str(bytes));
-            strLenDic = GetFourChar(bytes.Length);
+            System.Collections.Generic.Dictionary<int, int> typeDic = ToTwoChar(type);
+            System.Collections.Generic.Dictionary<int, int> crcCodeDic = GetFourChar(GetCRC32(bytes));
+            System.Collections.Generic.Dictionary<int, int> strLenDic = GetFourChar(bytes.Length);
             
             // Header layout, ten bytes, most significant byte first in each field: [0..1] type,
             // [2..5] CRC32 of str, [6..9] UTF-8 byte length of str. The payload starts at offset
@@ -331,30 +326,25 @@ namespace LuaFramework
             headers[8] = strLenThird[0];
             headers[9] = strLenFourth[0];
 
-            int length_ = headers.Length + bytes.Length;
-            byte[] bytesTemp = new byte[length_];
-            System.Buffer.BlockCopy(headers, 0, bytesTemp, 0, headers.Length);
-            System.Buffer.BlockCopy(bytes, 0, bytesTemp, 10, bytes.Length);
+            byte[] packet = new byte[headers.Length + bytes.Length];
+            System.Buffer.BlockCopy(headers, 0, packet, 0, headers.Length);
+            System.Buffer.BlockCopy(bytes, 0, packet, headers.Length, bytes.Length);
 
-            string strr = string.Empty;
-            for (int i = 0; i < bytesTemp.Length; i++) {
-                strr += (bytesTemp[i].ToString() + " ");
+            string logText = string.Empty;
+            for (int i = 0; i < packet.Length; i++) {
+                logText += (packet[i].ToString() + " ");
             }
-            Debug.Log(strr);
+            Debug.Log(logText);
 
-            return bytesTemp;
+            return packet;
         }
 
         // (CString 类型) --> CString
         private byte[] GetHeaders(int type, byte[] v) {
-            System.Collections.Generic.Dictionary<int, int> typeDic = new System.Collections.Generic.Dictionary<int, int>();
-            System.Collections.Generic.Dictionary<int, int> crcCodeDic = new System.Collections.Generic.Dictionary<int, int>();
-            System.Collections.Generic.Dictionary<int, int> strLenDic = new System.Collections.Generic.Dictionary<int, int>();
-
             // type
-            typeDic = ToTwoChar(type);
-            crcCodeDic = GetFourChar(GetCRC32Str(v));
-            strLenDic = GetFourChar(v.Length);
+            System.Collections.Generic.Dictionary<int, int> typeDic = ToTwoChar(type);
+            System.Collections.Generic.Dictionary<int, int> crcCodeDic = GetFourChar(GetCRC32(v));
+            System.Collections.Generic.Dictionary<int, int> strLenDic = GetFourChar(v.Length);
 
             byte[] headers = new byte[10];
             // type --> ushort = 2bit byte, 第一byte数据来自0x 00xx xxxx 的后8位 xx xxxx, 第二byte数据来自0x xx00 的 前 8 位 00 0000
@@ -383,27 +373,26 @@ namespace LuaFramework
             headers[8] = strLenThird[0];
             headers[9] = strLenFourth[0];
 
-            int length_ = headers.Length + v.Length;
-            byte[] bytesTemp = new byte[length_];
-            System.Buffer.BlockCopy(headers, 0, bytesTemp, 0, headers.Length);
-            System.Buffer.BlockCopy(v, 0, bytesTemp, 10, v.Length);
+            byte[] packet = new byte[headers.Length + v.Length];
+            System.Buffer.BlockCopy(headers, 0, packet, 0, headers.Length);
+            System.Buffer.BlockCopy(v, 0, packet, headers.Length, v.Length);
 
-            return bytesTemp;
+            return packet;
         }
 
         // (CString 类型) --> lua
         public void WriteBytes(byte[] v) {
             // Every payload written here is tagged with type 1001, and the length field is
             // v.Length.
-            byte[] headers = GetHeaders(1001, v);
+            byte[] packet = GetHeaders(1001, v);
 
-            string strr = string.Empty;
-            for (int i = 0; i < headers.Length; i++) {
-                strr += (headers[i].ToString() + " ");
+            string logText = string.Empty;
+            for (int i = 0; i < packet.Length; i++) {
+                logText += (packet[i].ToString() + " ");
             }
-            Debug.Log(strr);
+            Debug.Log(logText);
 
-            writer.Write(headers);
+            writer.Write(packet);
         }
 
         // (LuaString, CString 类型) --> Lua
@@ -448,8 +437,7 @@ namespace LuaFramework
             // outgoing header. If the stream ends early, ReadBytes returns fewer than len bytes
             // rather than throwing.
             ushort len = ReadShort();
-            byte[] buffer = new byte[len];
-            buffer = reader.ReadBytes(len);
+            byte[] buffer = reader.ReadBytes(len);
             return Encoding.UTF8.GetString(buffer);
         }
         public byte[] ReadBytes()
