@@ -44,8 +44,7 @@ public partial class DelegateFactory
 
         // A null function yields the type's no-op delegate. It has no LuaDelegate target and is
         // not added to the cache.
-        Delegate d = action(null, null, false);
-        return d;
+        return action(null, null, false);
     }
 
     /// <summary>
@@ -81,8 +80,7 @@ public partial class DelegateFactory
 
         // With no function, flag and self make no difference. The factory returns its no-op
         // delegate before using them, and nothing is cached.
-        Delegate d = action(null, null, true);
-        return d;
+        return action(null, null, true);
     }    
 
     /// <summary>
@@ -129,8 +127,7 @@ public partial class DelegateFactory
         // removal and there is nothing to dispose.
         if (ld == null)
         {
-            obj = Delegate.Remove(obj, dg);
-            return obj;
+            return Delegate.Remove(obj, dg);
         }
 
         LuaState state = ld.func.GetLuaState();
