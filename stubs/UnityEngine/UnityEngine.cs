@@ -162,21 +162,12 @@ namespace UnityEngine
     public class WWW
     {
         public readonly byte[] bytes;
-        public readonly string error;
         public bool isDone { get { return true; } } // the file is read in the constructor
 
         public WWW(string url)
         {
             string path = url.StartsWith("file://") ? url.Substring(7) : url;
-            if (File.Exists(path))
-            {
-                bytes = File.ReadAllBytes(path);
-            }
-            else
-            {
-                bytes = new byte[0];
-                error = "Couldn't open file " + path;
-            }
+            bytes = File.Exists(path) ? File.ReadAllBytes(path) : new byte[0];
         }
     }
 
